@@ -111,6 +111,12 @@ namespace wpf_EDM
             }
         }
         
+        private void saveButton_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            // Writes the edits that the form's bindings made to the loaded customers.
+            this.CadastroEntities.SaveChanges();
+        }
+        
         internal virtual global::System.Windows.Controls.Button btnRetornar
         {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -176,13 +182,22 @@ namespace wpf_EDM
             {
                 return this._saveButton;
             }
-            // saveButton is only stored here; unlike the navigation buttons, no click handler is
-            // attached to it in this class.
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                // The handler is moved from the old button to the new one, as for the navigation
+                // buttons, so saveButton_Click never fires twice.
+                global::System.Windows.RoutedEventHandler value2 = new System.Windows.RoutedEventHandler(this.saveButton_Click);
+                if ((this._saveButton != null))
+                {
+                    this._saveButton.Click -= value2;
+                }
                 this._saveButton = value;
+                if ((this._saveButton != null))
+                {
+                    this._saveButton.Click += value2;
+                }
             }
         }
         
@@ -374,7 +389,7 @@ namespace wpf_EDM
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void Connect(int connectionId, object target)
         {
-            // IDs 1 and 2 assign through properties whose setters attach the navigation click
+            // IDs 1 to 3 assign through properties whose setters attach the buttons' click
             // handlers, so these elements are connected to their events here.
             if ((connectionId == 1))
             {
