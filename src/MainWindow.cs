@@ -132,17 +132,17 @@ namespace wpf_EDM
             {
                 // A new delegate to the same method on the same instance compares equal to the one
                 // added earlier, so the -= below removes that earlier subscription.
-                global::System.Windows.RoutedEventHandler value2 = new System.Windows.RoutedEventHandler(this.btnRetornar_Click);
+                global::System.Windows.RoutedEventHandler handler = new System.Windows.RoutedEventHandler(this.btnRetornar_Click);
                 // The handler is moved from the old button to the new one, so a button assigned
                 // more than once never fires btnRetornar_Click twice.
                 if ((this._btnRetornar != null))
                 {
-                    this._btnRetornar.Click -= value2;
+                    this._btnRetornar.Click -= handler;
                 }
                 this._btnRetornar = value;
                 if ((this._btnRetornar != null))
                 {
-                    this._btnRetornar.Click += value2;
+                    this._btnRetornar.Click += handler;
                 }
             }
         }
@@ -160,17 +160,17 @@ namespace wpf_EDM
             {
                 // A new delegate to the same method on the same instance compares equal to the one
                 // added earlier, so the -= below removes that earlier subscription.
-                global::System.Windows.RoutedEventHandler value2 = new System.Windows.RoutedEventHandler(this.btnAvancar_Click);
+                global::System.Windows.RoutedEventHandler handler = new System.Windows.RoutedEventHandler(this.btnAvancar_Click);
                 // The handler is moved from the old button to the new one, so a button assigned
                 // more than once never fires btnAvancar_Click twice.
                 if ((this._btnAvancar != null))
                 {
-                    this._btnAvancar.Click -= value2;
+                    this._btnAvancar.Click -= handler;
                 }
                 this._btnAvancar = value;
                 if ((this._btnAvancar != null))
                 {
-                    this._btnAvancar.Click += value2;
+                    this._btnAvancar.Click += handler;
                 }
             }
         }
@@ -188,15 +188,15 @@ namespace wpf_EDM
             {
                 // The handler is moved from the old button to the new one, as for the navigation
                 // buttons, so saveButton_Click never fires twice.
-                global::System.Windows.RoutedEventHandler value2 = new System.Windows.RoutedEventHandler(this.saveButton_Click);
+                global::System.Windows.RoutedEventHandler handler = new System.Windows.RoutedEventHandler(this.saveButton_Click);
                 if ((this._saveButton != null))
                 {
-                    this._saveButton.Click -= value2;
+                    this._saveButton.Click -= handler;
                 }
                 this._saveButton = value;
                 if ((this._saveButton != null))
                 {
-                    this._saveButton.Click += value2;
+                    this._saveButton.Click += handler;
                 }
             }
         }
