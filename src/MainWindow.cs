@@ -60,7 +60,7 @@ namespace wpf_EDM
             // reference lets each window be collected even though it stays registered in the list.
             lock (global::wpf_EDM.MainWindow.__ENCList)
             {
-                global::wpf_EDM.MainWindow.__ENCList.Add(new System.WeakReference((object)this));
+                global::wpf_EDM.MainWindow.__ENCList.Add(new System.WeakReference(this));
             }
             this.InitializeComponent();
         }
@@ -70,8 +70,7 @@ namespace wpf_EDM
         /// </summary>
         private System.Data.Objects.ObjectQuery<wpf_EDM.Clientes> GetClientesQuery(CadastroEntities CadastroEntities)
         {
-            System.Data.Objects.ObjectQuery<wpf_EDM.Clientes> clientesQuery = CadastroEntities.Clientes;
-            return clientesQuery;
+            return CadastroEntities.Clientes;
         }
         
         private void Window_Loaded(object sender, System.Windows.RoutedEventArgs e)
